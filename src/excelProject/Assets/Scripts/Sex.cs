@@ -1,0 +1,5 @@
+public enum Sex
+{
+	Nan,
+	Nv
+}
