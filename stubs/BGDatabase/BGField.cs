@@ -65,16 +65,18 @@ namespace BansheeGz.BGDatabase
     // a value of the enum type that the database names; a new row holds its 0
     public class BGFieldEnum : BGField<Enum>
     {
-        private readonly string _enumType;
+        private readonly string _enumTypeName;
+        private Type _enumType;
 
-        public BGFieldEnum(string enumType)
+        public BGFieldEnum(string enumTypeName)
         {
-            _enumType = enumType;
+            _enumTypeName = enumTypeName;
         }
 
         protected override Enum NewValue()
         {
-            return (Enum)Enum.ToObject(BGRepo.FindType(_enumType), 0);
+            _enumType = _enumType ?? BGRepo.FindType(_enumTypeName);
+            return (Enum)Enum.ToObject(_enumType, 0);
         }
     }
 

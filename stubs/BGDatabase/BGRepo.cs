@@ -9,7 +9,7 @@ namespace BansheeGz.BGDatabase
 {
     public class BGRepo
     {
-        public const string DatabaseFile = "bansheegz_database.txt";
+        private const string DatabaseFile = "bansheegz_database.txt";
 
         private static BGRepo _instance;
 
